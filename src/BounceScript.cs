@@ -1,5 +1,7 @@
 [System.Serializable]
 public partial class BounceScript : UnityEngine.MonoBehaviour {
+	public float bounceSpeed, bounceAmount;
+	
 	public BounceScript() {
 		bounceSpeed = 1.0f;
 		bounceAmount = 2.0f;
