@@ -26,7 +26,7 @@ public partial class BounceScript : UnityEngine.MonoBehaviour {
 	/// Clamps t to 0..1, so the arc rises from 0 to a peak of 1 at t=0.5 and falls back to 0.
 	/// </summary>
 	public virtual float Bounce(float t) {
-		return UnityEngine.Mathf.Sin(UnityEngine.Mathf.Clamp01(t) * 3.14159265f);
+		return UnityEngine.Mathf.Sin(UnityEngine.Mathf.Clamp01(t) * UnityEngine.Mathf.PI);
 	}
 	
 	public virtual void Update() {

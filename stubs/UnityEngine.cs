@@ -21,6 +21,7 @@ namespace UnityEngine {
 	}
 	
 	public static class Mathf {
+		public const float PI = System.MathF.PI;
 		public static float Sin(float f) => System.MathF.Sin(f);
 		public static float Clamp01(float value) => System.Math.Clamp(value, 0, 1);
 	}
